@@ -22,6 +22,7 @@ namespace MvcApplication1.Models
         public DbSet<Record> Records { get; set; }
         public DbSet<Pdf> Pdfs { get; set; }
         public DbSet<Doctor> Doctors { get; set; }
+        public DbSet<Admin> Admins { get; set; }
         public DbSet<MP_DB_AH> MP_DB_AH { get; set; }
         public DbSet<MP_DB_AH1> MP_DB_AH1 { get; set; }
         public DbSet<MP_DB_CH> MP_DB_CH { get; set; }
