@@ -8,6 +8,6 @@ namespace MvcApplication1.Models
         /// <summary>
         /// Returns whether the pair matches; failure gives false.
         /// </summary>
-        bool loginVerify(string e, string p);
+        bool loginVerify(string email, string password);
     }
 }
